@@ -1,0 +1,53 @@
+namespace Narzedzia {
+  using System.Security.Cryptography.X509Certificates;
+
+  public class BuforCertyfikat {
+    private X509Certificate2 clientCert = null;
+    private X509Certificate2 serverCert = null;
+    public BuforCertyfikat() {
+      if (string.IsNullOrEmpty(cepiklib.Properties.Settings.Default.fileCert)) {
+        X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+        store.Open(OpenFlags.OpenExistingOnly);
+        System.Collections.Specialized.NameValueCollection appSettings = System.Configuration.ConfigurationManager.AppSettings;
+        if (string.IsNullOrEmpty(cepiklib.Konfiguracja.clientCert)) {
+          throw new System.Exception("Brak danych certyfikatu SKP w konfiguracji");
+        }
+        X509Certificate2Collection signingCert = store.Certificates.Find(X509FindType.FindBySerialNumber, cepiklib.Konfiguracja.clientCert.Trim(), false);
+        if (signingCert.Count == 0) {
+          throw new System.Exception("Brak certyfikatu SKP");
+        }
+        if (signingCert.Count > 1) {
+          throw new System.Exception("Błąd wyszukiwania certyfikatu SKP");
+        }
+        X509Certificate2 clientCert1 = signingCert[0];
+        clientCert = clientCert1;
+        store.Close();
+
+        if (!string.IsNullOrEmpty(cepiklib.Properties.Settings.Default.serverCert)) {
+          X509Store store2 = new X509Store(StoreName.Root, StoreLocation.LocalMachine);
+          store2.Open(OpenFlags.OpenExistingOnly);
+          X509Certificate2Collection signingCert2 = store2.Certificates.Find(X509FindType.FindBySerialNumber, cepiklib.Properties.Settings.Default.serverCert, false);
+          if (signingCert2.Count > 0) {
+            X509Certificate2 serverCert1 = signingCert2[0];
+            serverCert = serverCert1;
+          }
+          store2.Close();
+        }
+      } else {
+        X509Certificate2 certTMP = new X509Certificate2(cepiklib.Properties.Settings.Default.fileCert, "PFX_PASSWORD_PLACEHOLDER", X509KeyStorageFlags.DefaultKeySet);
+        clientCert = certTMP;
+      }
+    }
+
+    public X509Certificate2 CertyfikatClient { get {
+        return clientCert;
+      } 
+    }
+
+    public X509Certificate2 CertyfikatServer { get {
+        return serverCert;
+      }
+    }
+
+  }
+}

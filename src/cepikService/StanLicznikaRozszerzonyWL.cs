@@ -1,0 +1,25 @@
+namespace cepikService {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://skp.api.cepik.coi.gov.pl")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class StanLicznikaRozszerzonyWL : StanLicznika {
+        
+        private long wartoscStanuLicznikaField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long wartoscStanuLicznika {
+            get {
+                return this.wartoscStanuLicznikaField;
+            }
+            set {
+                this.wartoscStanuLicznikaField = value;
+            }
+        }
+    }
+}
