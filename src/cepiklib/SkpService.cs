@@ -7,6 +7,7 @@ namespace cepiklib {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using Microsoft.Web.Services3;
+    using CEPiK_SKP_WebService;
     
     
     /// <remarks/>

@@ -8,18 +8,10 @@ using System.IO;
 using Microsoft.Web.Services3;
 using SecureBlackbox;
 using SecureBlackbox.XML;
-using SecureBlackbox.Encodings;
-using SecureBlackbox.XMLSec;
-using SecureBlackbox.XMLSecurityUtils;
-using SecureBlackbox.Base;
-using SecureBlackbox.Asn1;
-using SecureBlackbox.DigitalSignatures;
-using SecureBlackbox.EnvelopedData;
 using SecureBlackbox.SOAPClient;
 using SecureBlackbox.HTTP;
-using SecureBlackbox.HTTPClient;
-using SecureBlackbox.Softcard;
 using SecureBlackbox.SSLClient;
+using CEPiK_SKP_WebService;
 
 namespace cepiklib
 {
@@ -631,9 +623,7 @@ namespace cepiklib
                 try
                 {
                     SecSigner Sig = new SecSigner();
-                    // The operation name passed here differs in form from the type name
-                    // ZapisAnulowanieBadaniaTechnicznego.
-                    string SendData = Sig.SignAndSend(Wynik, "ZapisAnulowaniaBadaniaTechnicznego");
+                    string SendData = Sig.SignAndSend(Wynik, "ZapisAnulowanieBadaniaTechnicznego");
                     Wynik = SendData;
                     if (Konfiguracja.ShowXML) { File.WriteAllText(Path.GetDirectoryName(Konfiguracja.LogFile) + "\\AnulujBadanieSendResult.xml", SendData); }
                     if (SendData.Length > 0 && SendData.Substring(0, 3) != "ERR")
@@ -1519,9 +1509,9 @@ namespace cepiklib
                 {
                     // Only T, N or B set the catalytic converter field; any other letter leaves it
                     // unsent.
-                    if (doc.SelectSingleNode("//katal").InnerText == "T") { dtp.reduktorKatalityczny = Tristate.T; dtp.reduktorKatalitycznySpecified = true; }
-                    if (doc.SelectSingleNode("//katal").InnerText == "N") { dtp.reduktorKatalityczny = Tristate.N; dtp.reduktorKatalitycznySpecified = true; }
-                    if (doc.SelectSingleNode("//katal").InnerText == "B") { dtp.reduktorKatalityczny = Tristate.B; dtp.reduktorKatalitycznySpecified = true; }
+                    if (doc.SelectSingleNode("//katal").InnerText == "T") { dtp.reduktorKatalityczny = TriState.T; dtp.reduktorKatalitycznySpecified = true; }
+                    if (doc.SelectSingleNode("//katal").InnerText == "N") { dtp.reduktorKatalityczny = TriState.N; dtp.reduktorKatalitycznySpecified = true; }
+                    if (doc.SelectSingleNode("//katal").InnerText == "B") { dtp.reduktorKatalityczny = TriState.B; dtp.reduktorKatalitycznySpecified = true; }
                 }
                 if (int.Parse(doc.SelectSingleNode("//masaprz").InnerText) > 0)
                 {
