@@ -23,6 +23,24 @@ namespace cepiklib.Tests {
       ustawienia["konfig"] = Konfig;
     }
 
+    // The register stand-in, started once in this process on a free local port; URL points at it.
+    private static RejestrSkp.Rejestr rejestr;
+
+    public static RejestrSkp.Rejestr Rejestr {
+      get {
+        if (rejestr == null) {
+          var gniazdo = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+          gniazdo.Start();
+          string prefiks = "http://127.0.0.1:" + ((System.Net.IPEndPoint)gniazdo.LocalEndpoint).Port + "/";
+          gniazdo.Stop();
+          rejestr = new RejestrSkp.Rejestr();
+          rejestr.Start(prefiks);
+          Ustaw("URL", prefiks);
+        }
+        return rejestr;
+      }
+    }
+
     public static void Ustaw(string element, string wartosc) {
       var d = new XmlDocument();
       d.Load(Konfig);
