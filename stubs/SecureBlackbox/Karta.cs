@@ -53,7 +53,7 @@ namespace SBX509 {
 
     public bool PrivateKeyExists { get { return KluczPrywatny != null; } }
 
-    public string PKCS11Label { get; internal set; }
+    public string PKCS11Label { get; internal set; } = "";
 
     public TElX509CertificateChain Chain { get; internal set; }
 

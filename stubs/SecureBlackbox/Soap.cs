@@ -86,11 +86,11 @@ namespace SBXMLSOAPSecurity {
       if (naglowek == null) naglowek = (XmlElement)Koperta.PrependChild(d.CreateElement(Koperta.Prefix, "Header", soap));
       XmlElement security = (XmlElement)naglowek.AppendChild(d.CreateElement("wsse", "Security", Wsse));
       security.SetAttribute("xmlns:wsu", Wsu);
-      security.SetAttribute("mustUnderstand", soap, "1");
+      Atrybut(security, Koperta.Prefix, "mustUnderstand", soap, "1");
       XmlElement token = Dodaj(security, "wsse", "BinarySecurityToken", Wsse);
       token.SetAttribute("EncodingType", "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-soap-message-security-1.0#Base64Binary");
       token.SetAttribute("ValueType", X509v3);
-      token.SetAttribute("Id", Wsu, "X509-1");
+      Atrybut(token, "wsu", "Id", Wsu, "X509-1");
       token.InnerText = Convert.ToBase64String(Certificate.Certyfikat.RawData);
 
       XmlElement podpis = Dodaj(security, "ds", "Signature", Ds);
@@ -101,7 +101,7 @@ namespace SBXMLSOAPSecurity {
       foreach (XmlElement element in odwolania) {
         string id = "id-" + (++nr);
         element.SetAttribute("xmlns:wsu", Wsu);
-        element.SetAttribute("Id", Wsu, id);
+        Atrybut(element, "wsu", "Id", Wsu, id);
         XmlElement odw = Dodaj(info, "ds", "Reference", Ds);
         odw.SetAttribute("URI", "#" + id);
         Dodaj(Dodaj(odw, "ds", "Transforms", Ds), "ds", "Transform", Ds).SetAttribute("Algorithm", SignedXml.XmlDsigExcC14NTransformUrl);
@@ -115,6 +115,13 @@ namespace SBXMLSOAPSecurity {
       XmlElement r = Dodaj(str, "wsse", "Reference", Wsse);
       r.SetAttribute("URI", "#X509-1");
       r.SetAttribute("ValueType", X509v3);
+    }
+
+    // With its prefix, so that the element is canonicalized as it will be sent.
+    private static void Atrybut(XmlElement e, string prefiks, string nazwa, string ns, string wartosc) {
+      XmlAttribute a = e.OwnerDocument.CreateAttribute(prefiks, nazwa, ns);
+      a.Value = wartosc;
+      e.SetAttributeNode(a);
     }
 
     private static XmlElement Dodaj(XmlElement rodzic, string prefiks, string nazwa, string ns) {
