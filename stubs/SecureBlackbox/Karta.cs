@@ -55,7 +55,8 @@ namespace SBX509 {
 
     public string PKCS11Label { get; internal set; } = "";
 
-    public TElX509CertificateChain Chain { get; internal set; }
+    // A certificate is handed on alone; the validator builds its chain.
+    public TElX509CertificateChain Chain { get { return null; } }
 
     // RSA PKCS#1 v1.5 signature with SHA-256, made on the card.
     internal byte[] Podpisz(byte[] dane) {
@@ -64,12 +65,7 @@ namespace SBX509 {
     }
   }
 
-  public class TElX509CertificateChain {
-    private readonly List<TElX509Certificate> certyfikaty = new List<TElX509Certificate>();
-
-    public TElX509Certificate get_Certificates(int Index) {
-      return certyfikaty[Index];
-    }
+  public class TElX509CertificateChain : SBCustomCertStorage.TElCustomCertStorage {
   }
 }
 
