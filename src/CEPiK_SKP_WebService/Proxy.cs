@@ -242,6 +242,7 @@ namespace CEPiK_SKP_WebService {
             }
             set {
                 this.opisDodatkowyUsterkiPojazduField = value;
+                this.opisDodatkowyUsterkiPojazduFieldSpecified = value != null;
             }
         }
         
@@ -523,6 +524,7 @@ namespace CEPiK_SKP_WebService {
             }
             set {
                 this.wydanieZatrzymanegoElektronicznieDokumentuField = value;
+                this.wydanieZatrzymanegoElektronicznieDokumentuFieldSpecified = value != null;
             }
         }
         

@@ -47,7 +47,7 @@ using System.ComponentModel;
       Reason = 0;
       if (X509Certificate.Chain == null || X509Certificate.Chain.get_Certificates(0) == X509Certificate) {
         // root
-        CertificateValidator.ValidateForSSL(X509Certificate, Host, "", TSBHostRole.hrClient, null, true, global::System.DateTime.Now, ref Validity, ref Reason);
+        CertificateValidator.ValidateForSSL(X509Certificate, Host, "", TSBHostRole.hrServer, null, true, global::System.DateTime.Now, ref Validity, ref Reason);
         if (Validity != SBX509.TSBCertificateValidity.cvOk) {
           Validity = TSBCertificateValidity.cvInvalid;
           throw new Exception("Problem ze zgodnością certyfikatu: " + X509Certificate.PKCS11Label.ToString() + " wynik:" + Validity.ToString() + ", przyczyna: " + Reason.ToString());

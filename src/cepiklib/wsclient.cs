@@ -69,8 +69,8 @@ namespace cepiklib
             try
             {
                 // A bare ampersand would make LoadXml fail, so each one is turned into an entity
-                // reference before parsing.
-                xmlData = xmlData.Replace("&", "&amp;");
+                // reference before parsing; entity and character references stay as they are.
+                xmlData = System.Text.RegularExpressions.Regex.Replace(xmlData, "&(?!(amp|lt|gt|quot|apos|#[0-9]+|#x[0-9a-fA-F]+);)", "&amp;");
                 doc.LoadXml(xmlData);
             }
             catch (Exception ex)
@@ -196,7 +196,7 @@ namespace cepiklib
                             }
                             catch (Exception ex)
                             {
-                                xmldata = "ERR: POPF - " + ex.Message.ToString() + " OutData:" + xmldata;
+                                Wynik = xmldata = "ERR: POPF - " + ex.Message.ToString() + " OutData:" + xmldata;
 
                                 Logger.Error("ERR: POPF - " + ex.Message.ToString() + " OutData:" + xmldata, "PytanieOPojazd");
                             }
@@ -224,7 +224,7 @@ namespace cepiklib
                             }
                             catch (Exception ex)
                             {
-                                xmldata = "ERR: POPP - " + ex.Message.ToString() + " OutData:" + xmldata;
+                                Wynik = xmldata = "ERR: POPP - " + ex.Message.ToString() + " OutData:" + xmldata;
 
                                 Logger.Error("ERR: POPP - " + ex.Message.ToString() + " OutData:" + xmldata, "PytanieOPojazd");
                             }
@@ -1112,7 +1112,7 @@ namespace cepiklib
 
                     }
                     //E-Pojazdy wyeksploatowane na podst. § 3 ust. 3
-                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "E" && !String.IsNullOrEmpty(doc.SelectSingleNode("//prdzbad").InnerText)) { zmnrb++; }
+                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "E" && (doc.SelectSingleNode("//prdzbad").InnerText == "1" || doc.SelectSingleNode("//prdzbad").InnerText == "2")) { zmnrb++; }
                     //4-pojazdy ze zmianą homologacji państwowej
                     if (doc.SelectSingleNode("//rdzbad2").InnerText == "4") { zmnrb++; }//1.4
                     //3-pojazdy ze zmianą homologacji energoelektrycznej

@@ -3,6 +3,7 @@
 // members that SecSigner calls. The card is reached through the Pkcs11Interop package.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using Net.Pkcs11Interop.Common;
 using Net.Pkcs11Interop.HighLevelAPI;
@@ -236,7 +237,9 @@ namespace SBCertValidator {
     // Windows certificate stores do not exist here; the system's trust store is used by the chain.
     public void InitializeWinStorages() { }
 
-    // Reason: 1 when the chain does not reach a trusted root, 2 when the host name does not match.
+    // Reason: 1 when the chain does not reach a trusted root, 2 when the host name does not match,
+    // 4 when the certificate's extended key usage does not allow the host's role (serverAuth for
+    // hrServer, clientAuth for hrClient).
     public void ValidateForSSL(TElX509Certificate Certificate, string DomainName, string IPAddress, SBTypes.TSBHostRole HostRole,
       TElCustomCertStorage AdditionalCertificates, bool CompleteChainValidation, DateTime ValidityMoment,
       ref TSBCertificateValidity Validity, ref int Reason) {
@@ -248,6 +251,11 @@ namespace SBCertValidator {
       bool zgodna = string.Equals(nazwa, DomainName, StringComparison.OrdinalIgnoreCase)
         || (nazwa.StartsWith("*.") && DomainName.EndsWith(nazwa.Substring(1), StringComparison.OrdinalIgnoreCase));
       if (!zgodna) Reason |= 2;
+      foreach (var uzycie in Certificate.Certyfikat.Extensions.OfType<X509EnhancedKeyUsageExtension>()) {
+        var cele = uzycie.EnhancedKeyUsages.Cast<System.Security.Cryptography.Oid>().Select(o => o.Value).ToList();
+        if ((HostRole != SBTypes.TSBHostRole.hrClient && !cele.Contains("1.3.6.1.5.5.7.3.1"))
+          || (HostRole != SBTypes.TSBHostRole.hrServer && !cele.Contains("1.3.6.1.5.5.7.3.2"))) Reason |= 4;
+      }
       Validity = Reason == 0 ? TSBCertificateValidity.cvOk : TSBCertificateValidity.cvInvalid;
     }
   }

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
+using System.Text;
 using System.Xml;
 using Net.Pkcs11Interop.Common;
 using Net.Pkcs11Interop.HighLevelAPI;
@@ -139,30 +140,53 @@ namespace cepiklib.Tests {
       }
     }
 
-    // An https register whose certificate does not chain to a trusted root is refused by
-    // SecSigner's validation handler before anything is sent.
+    // An https register's certificate is validated as a server's: one that does not chain to a
+    // trusted root is refused by SecSigner's validation handler before anything is sent; a trusted
+    // one made for server authentication is taken, and the request reaches the register.
     [Fact]
-    public void SerwerHttpsBezZaufanegoCertyfikatu() {
+    public void SerwerHttps() {
+      Assert.Contains("Problem ze zgodnością certyfikatu", WyslijPrzezHttps("", false));
+      Assert.Contains("ns2:PytanieOPojazdRezultat", WyslijPrzezHttps(" -addext subjectAltName=DNS:localhost -addext extendedKeyUsage=serverAuth", true));
+    }
+
+    static string WyslijPrzezHttps(string rozszerzenia, bool zaufany) {
       string pem = Path.Combine(Katalog, "serwer.pem"), pfx = Path.Combine(Katalog, "serwer.pfx");
-      System.Diagnostics.Process.Start("openssl", "req -x509 -newkey rsa:2048 -nodes -days 1 -subj /CN=localhost -keyout " + pem + " -out " + pem).WaitForExit();
+      System.Diagnostics.Process.Start("openssl", "req -x509 -newkey rsa:2048 -nodes -days 1 -subj /CN=localhost -keyout " + pem + " -out " + pem + rozszerzenia).WaitForExit();
       System.Diagnostics.Process.Start("openssl", "pkcs12 -export -in " + pem + " -out " + pfx + " -passout pass: -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1").WaitForExit();
       var certyfikat = new X509Certificate2(pfx, "");
+      var zaufane = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
+      zaufane.Open(OpenFlags.ReadWrite);
+      if (zaufany) zaufane.Add(new X509Certificate2(certyfikat.RawData));
+      var rejestr = Rejestr;
       var gniazdo = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
       gniazdo.Start();
+      // One request: its headers, then as many bytes as Content-Length gives, answered by the register stand-in.
       new System.Threading.Thread(() => {
         try {
           using (var polaczenie = gniazdo.AcceptTcpClient())
-          using (var ssl = new System.Net.Security.SslStream(polaczenie.GetStream())) ssl.AuthenticateAsServer(certyfikat);
+          using (var ssl = new System.Net.Security.SslStream(polaczenie.GetStream())) {
+            ssl.AuthenticateAsServer(certyfikat);
+            string naglowki = "";
+            for (int b; !naglowki.EndsWith("\r\n\r\n") && (b = ssl.ReadByte()) >= 0; ) naglowki += (char)b;
+            if (naglowki.Contains("100-continue")) ssl.Write(Encoding.ASCII.GetBytes("HTTP/1.1 100 Continue\r\n\r\n"));
+            var tresc = new byte[int.Parse(System.Text.RegularExpressions.Regex.Match(naglowki, @"Content-Length: (\d+)").Groups[1].Value)];
+            for (int n = 0; n < tresc.Length; ) n += ssl.Read(tresc, n, tresc.Length - n);
+            byte[] odpowiedz = Encoding.UTF8.GetBytes(rejestr.Obsluz(Encoding.UTF8.GetString(tresc), out int status));
+            ssl.Write(Encoding.ASCII.GetBytes("HTTP/1.1 " + status + " OK\r\nContent-Type: text/xml; charset=utf-8\r\nContent-Length: " + odpowiedz.Length + "\r\nConnection: close\r\n\r\n"));
+            ssl.Write(odpowiedz);
+          }
         } catch (Exception) { }
       }) { IsBackground = true }.Start();
       string url = Konfiguracja.URL;
       try {
         Ustaw("URL", "https://localhost:" + ((System.Net.IPEndPoint)gniazdo.LocalEndpoint).Port + "/");
         Klient().PytanieOPojzad("<pojazd><VIN>V1</VIN></pojazd>");
-        Assert.Contains("Problem ze zgodnością certyfikatu", Wyslij("PytanieOPojzad.xml", "PytanieOPojazd"));
+        return Wyslij("PytanieOPojzad.xml", "PytanieOPojazd");
       } finally {
         Ustaw("URL", url);
         gniazdo.Stop();
+        if (zaufany) zaufane.Remove(new X509Certificate2(certyfikat.RawData));
+        zaufane.Close();
       }
     }
 

@@ -24,6 +24,17 @@ namespace cepiklib.Tests {
 
       PytanieOPojazdRezultat wynik = s.pytanieOPojazd(new ParametryWyszukiwaniaPojazdu { numerPodwoziaNadwoziaRamy = "VIN-PROXY-1" });
       Assert.Single(wynik.danePojazduRezultat);
+
+      // A defect's additional description and the document issued are sent once they are set.
+      s.zapisBadaniaTechnicznego(new ZapisBadaniaTechnicznego {
+        czynnoscBiznesowa = "SKP.Z.POJ.BT", diagnosta = Diagnosta(),
+        badanieTechniczne = new BadanieTechniczne { numerBadaniaTechnicznego = "00777/S001/2024", usterkaPojazdu = new[] {
+          new UsterkaPojazdu { grupaUsterkiPojazdu = "DICT179_UD", kodUsterkiPojazdu = "1.2", opisDodatkowyUsterkiPojazdu = "luz" } },
+          wydanieZatrzymanegoElektronicznieDokumentu = new WydawanyDokument { identyfikatorSystemowyDokumentuPojazdu = 555 } }
+      });
+      var badanie = rejestr.Czynnosci.Values.Single(c => c.Numer == "00777/S001/2024").Dane;
+      Assert.Equal("luz", Srodowisko.W(badanie, "opisDodatkowyUsterkiPojazdu"));
+      Assert.Equal("555", Srodowisko.W(badanie, "identyfikatorSystemowyDokumentuPojazdu"));
     }
 
     [Fact]
