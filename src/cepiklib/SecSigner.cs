@@ -36,8 +36,7 @@ using System.ComponentModel;
     private string Host;
 
     private void ExtractHost(String url) {
-      Uri tmp = new Uri(url);
-      Host = tmp.Host;
+      Host = new Uri(url).Host;
     }
 
     private void OnCertificateValidate(Object Sender, TElX509Certificate X509Certificate,
@@ -61,7 +60,7 @@ using System.ComponentModel;
 
     public string SignAndSend(String message,String action)
     { 
-      string test="";
+      string wynik="";
       
       _XMLDocument = new TElXMLDOMDocument();
       _SOAPMessage = new TElXMLSOAPMessage();
@@ -84,10 +83,10 @@ using System.ComponentModel;
        initStorage();
        PKCS11CertStorage.Close();
 
-      if (System.IO.File.Exists(Konfiguracja.PKCS11Mod.ToString())) {
-        PKCS11CertStorage.DLLName = Konfiguracja.PKCS11Mod.ToString();
+      if (System.IO.File.Exists(Konfiguracja.PKCS11Mod)) {
+        PKCS11CertStorage.DLLName = Konfiguracja.PKCS11Mod;
       } else {
-        throw new Exception("Brak biblioteki :" + Konfiguracja.PKCS11Mod.ToString());
+        throw new Exception("Brak biblioteki :" + Konfiguracja.PKCS11Mod);
       }
             
 
@@ -109,14 +108,14 @@ using System.ComponentModel;
           slotindex=Int32.Parse(Konfiguracja.Slot);
         }
         if(slotindex>-1)  {
-          if(!string.IsNullOrEmpty(Konfiguracja.CardPIN.ToString()))  {
-            if(!string.IsNullOrEmpty(Konfiguracja.Card.ToString()))  {
-              if(Konfiguracja.Card.ToString() == Koder.Decrypt(Konfiguracja.CardPIN.ToString()))  {
-                bool slot = PKCS11CertStorage.Module.get_Slot(slotindex).ReadOnly;
+          if(!string.IsNullOrEmpty(Konfiguracja.CardPIN))  {
+            if(!string.IsNullOrEmpty(Konfiguracja.Card))  {
+              if(Konfiguracja.Card == Koder.Decrypt(Konfiguracja.CardPIN))  {
+                bool tylkoDoOdczytu = PKCS11CertStorage.Module.get_Slot(slotindex).ReadOnly;
             
-                _Session = PKCS11CertStorage.OpenSession(slotindex, slot);
+                _Session = PKCS11CertStorage.OpenSession(slotindex, tylkoDoOdczytu);
                 try {
-                  _Session.Login(1,  Koder.Decrypt(Konfiguracja.CardPIN.ToString())); 
+                  _Session.Login(1,  Koder.Decrypt(Konfiguracja.CardPIN)); 
                 }  
                 catch (EElPKCS11Error ex) {
                    if(ex.ErrorCode == 160)  {
@@ -169,7 +168,7 @@ using System.ComponentModel;
             _HTTPClient.SSLEnabled = true;
             _HTTPClient.OnCertificateValidate +=
               new global::SBX509.TSBCertificateValidateEvent(OnCertificateValidate);
-            _HTTPClient.SSLOptions = (short)8;
+            _HTTPClient.SSLOptions = 8;
             _SOAPClient.LoadMessage(_XMLDocument); 
             _SOAPClient.HTTPClient = _HTTPClient;
             _SOAPClient.URL = Konfiguracja.URL;
@@ -180,14 +179,14 @@ using System.ComponentModel;
             _SOAPClient.SendMessage();
             if (_SOAPClient.ResponseType == global::SBXMLSOAPClient.TSBXMLSOAPResponseType.XMLDocument)
             {
-              test = _SOAPClient.ResponseXMLDocument.OuterXML;              
+              wynik = _SOAPClient.ResponseXMLDocument.OuterXML;              
             }
             else
             {
-              test="ERR (slo): Błąd odczytu z CEPiK 2.0";
+              wynik="ERR (slo): Błąd odczytu z CEPiK 2.0";
             }
           }else{
-            throw new Exception ("Brak certyfikatu na karcie ! Numer Seryjny :" + Konfiguracja.clientCert.ToString().Trim());
+            throw new Exception ("Brak certyfikatu na karcie ! Numer Seryjny :" + Konfiguracja.clientCert.Trim());
           }
         }else{
           throw new Exception ("Brak Karty w czytniku !");
@@ -196,7 +195,7 @@ using System.ComponentModel;
       catch (Exception ex) {
         PKCS11CertStorage.Close();
         Logger.Error(ex, "SecSigner.SignAndSend");
-        test = "ERR:" +ex.ToString();
+        wynik = "ERR:" +ex.ToString();
       }
       finally{
         if(PKCS11CertStorage!=null)
@@ -208,7 +207,7 @@ using System.ComponentModel;
         if(_SOAPClient!=null)
           ((IDisposable)_SOAPClient).Dispose();
       }
-      return test;
+      return wynik;
     }              
 
     private void initStorage(){
@@ -218,7 +217,7 @@ using System.ComponentModel;
       PKCS11CertStorage.DLLName = null;
       PKCS11CertStorage.ImportOrder =   global::SBPKCS11CertStorage.TSBPKCS11CertStorageImportOrder.loFirstCertsThenKeys;
       PKCS11CertStorage.MonitorSlotEvents = false;
-      PKCS11CertStorage.Options = (short)1;
+      PKCS11CertStorage.Options = 1;
       PKCS11CertStorage.PKCS11Options = 10;
       PKCS11CertStorage.SlotEventMonitoringDelay = 1000;
       PKCS11CertStorage.SlotEventMonitoringMode =   global::SBPKCS11Base.TSBPKCS11SlotEventMonitoringMode.sMonitorSeparate;
