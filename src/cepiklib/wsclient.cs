@@ -37,7 +37,6 @@ namespace cepiklib
            xRoot.Namespace = "http://skp.api.cepik.coi.gov.pl";
            attrs.XmlRoot = xRoot;
            xOverrides.Add(obj.GetType(), attrs);
-           XmlAttributes xAttrs = xOverrides[obj.GetType()];
            XmlSerializer xmlSerializer = new XmlSerializer(obj.GetType(),xOverrides);
            using (MemoryStream memoryStream = new MemoryStream())
            {
@@ -196,9 +195,9 @@ namespace cepiklib
                             }
                             catch (Exception ex)
                             {
-                                Wynik = xmldata = "ERR: POPF - " + ex.Message.ToString() + " OutData:" + xmldata;
+                                Wynik = xmldata = "ERR: POPF - " + ex.Message + " OutData:" + xmldata;
 
-                                Logger.Error("ERR: POPF - " + ex.Message.ToString() + " OutData:" + xmldata, "PytanieOPojazd");
+                                Logger.Error("ERR: POPF - " + ex.Message + " OutData:" + xmldata, "PytanieOPojazd");
                             }
                         }
                         else
@@ -207,7 +206,7 @@ namespace cepiklib
                             {
                                 // The ns2 prefix is renamed to skp, and the prefix is then removed
                                 // from the result element, so the unqualified XPath below can find
-                                // it. Line 185 puts the skp prefix back on the returned element.
+                                // it. The skp prefix is then put back on the returned element.
                                 xmldata = xmldata.Replace("ns2", "skp");
                                 xmldata = xmldata.Replace("skp:PytanieOPojazdRezultat", "PytanieOPojazdRezultat");
                                 XmlDocument docWynik = new XmlDocument();
@@ -224,9 +223,9 @@ namespace cepiklib
                             }
                             catch (Exception ex)
                             {
-                                Wynik = xmldata = "ERR: POPP - " + ex.Message.ToString() + " OutData:" + xmldata;
+                                Wynik = xmldata = "ERR: POPP - " + ex.Message + " OutData:" + xmldata;
 
-                                Logger.Error("ERR: POPP - " + ex.Message.ToString() + " OutData:" + xmldata, "PytanieOPojazd");
+                                Logger.Error("ERR: POPP - " + ex.Message + " OutData:" + xmldata, "PytanieOPojazd");
                             }
                         }
                     }
@@ -239,7 +238,7 @@ namespace cepiklib
                 }
                 catch (Exception ex)
                 {
-                    Wynik = ex.Message.ToString();
+                    Wynik = ex.Message;
                     Logger.Error(ex, "PytanieOPojzad ex");
                     Logger.Info("Pojazd : " + SerializeObject(objPytanieOPojazd).Replace("ParametryWyszukiwaniaPojazdu", "PytanieOPojazd"), "PytanieOPojzad ex");
                 }
@@ -296,7 +295,7 @@ namespace cepiklib
             }
 
 
-            Wynik = SerializeObject(objPytanieOBadanie).Replace("ParametryWyszukiwaniaDanychCzynnosci", "PytanieODaneCzynnosci"); ;
+            Wynik = SerializeObject(objPytanieOBadanie).Replace("ParametryWyszukiwaniaDanychCzynnosci", "PytanieODaneCzynnosci");
             if (Konfiguracja.ShowXML) { File.WriteAllText(Path.GetDirectoryName(Konfiguracja.LogFile) + "\\PytanieoBadanie.xml", Wynik); }
             if (!Err)
             {
@@ -343,7 +342,7 @@ namespace cepiklib
                 }
                 catch (Exception ex)
                 {
-                    Wynik = ex.Message.ToString();
+                    Wynik = ex.Message;
                     Logger.Error(ex, "PytanieOBadanie");
                     Logger.Info("Badanie : " + SerializeObject(objPytanieOBadanie).Replace("ParametryWyszukiwaniaDanychCzynnosci", "PytanieODaneCzynnosci"), "PytanieOBadanie");
                 }
@@ -374,7 +373,7 @@ namespace cepiklib
                 Err = true;
             }
 
-            ZapisAnulowaniePrerejestracji zapAnulPerej = new ZapisAnulowaniePrerejestracji();
+            ZapisAnulowaniePrerejestracji zapAnulPrerej = new ZapisAnulowaniePrerejestracji();
 
 
             try
@@ -383,12 +382,12 @@ namespace cepiklib
                 diag.imie = doc.SelectSingleNode("//diagnosta/imie").InnerText;
                 diag.nazwisko = doc.SelectSingleNode("//diagnosta/nazwisko").InnerText;
                 diag.numerUprawnienia = doc.SelectSingleNode("//diagnosta/numerUprawnienia").InnerText;
-                zapAnulPerej.diagnosta = diag;
-                zapAnulPerej.czynnoscBiznesowa = doc.SelectSingleNode("//czynnoscBiznesowa").InnerText;
+                zapAnulPrerej.diagnosta = diag;
+                zapAnulPrerej.czynnoscBiznesowa = doc.SelectSingleNode("//czynnoscBiznesowa").InnerText;
                 AktualnyIdentyfikatorPojazdu aip = new AktualnyIdentyfikatorPojazdu();
                 aip.identyfikatorSystemowyPojazdu = long.Parse(doc.SelectSingleNode("//aktualnyIdentyfikatorPojazdu/identyfikatorSystemowyPojazdu").InnerText);
                 aip.tokenAktualnosci = doc.SelectSingleNode("//aktualnyIdentyfikatorPojazdu/tokenAktualnosci").InnerText;
-                zapAnulPerej.aktualnyIdentyfikatorPojazdu = aip;
+                zapAnulPrerej.aktualnyIdentyfikatorPojazdu = aip;
             }
             catch (Exception ex)
             {
@@ -399,7 +398,7 @@ namespace cepiklib
 
             // Serialized before the Err check, so the ShowXML dump is also written for rejected
             // input.
-            Wynik = SerializeObject(zapAnulPerej);
+            Wynik = SerializeObject(zapAnulPrerej);
             if (Konfiguracja.ShowXML) { File.WriteAllText(Path.GetDirectoryName(Konfiguracja.LogFile) + "\\AnulujPrerej.xml", Wynik); }
             if (!Err)
             {
@@ -421,7 +420,7 @@ namespace cepiklib
                             byte[] bytes = Encoding.Default.GetBytes(Wynik);
                             Wynik = Encoding.UTF8.GetString(bytes);
                             Wynik = "ERR:" + Wynik;
-                            Logger.Info(Wynik + " Pojazd:" + SerializeObject(zapAnulPerej) + " Błąd :" + Wynik, "AnulujPrerejestr");
+                            Logger.Info(Wynik + " Pojazd:" + SerializeObject(zapAnulPrerej) + " Błąd :" + Wynik, "AnulujPrerejestr");
                         }
 
                         else
@@ -440,14 +439,14 @@ namespace cepiklib
                     else
                     {
                         Wynik = "ERR: Błąd anulowania prerejestracji :" + SendData;
-                        Logger.Error("Błąd anulowania prerejestracji IN:" + SerializeObject(zapAnulPerej) + " Wynik:" + SendData, "AnulujPrerejestr");
+                        Logger.Error("Błąd anulowania prerejestracji IN:" + SerializeObject(zapAnulPrerej) + " Wynik:" + SendData, "AnulujPrerejestr");
                     }
                 }
                 catch (Exception ex)
                 {
                     Logger.Error(ex, "AnulujPrerejestr - wscepik.zapisAnulowaniePrerejestracji");
                     Logger.Info(xmlPoj, "AnulujPrerejestr - wscepik.zapisAnulowaniePrerejestracji");
-                    Wynik = "Error :" + ex.Message.ToString();
+                    Wynik = "Error :" + ex.Message;
                 }
             }
             else
@@ -555,7 +554,7 @@ namespace cepiklib
                 {
                     Logger.Error(ex, "ZapisAnulowanieWymianyLicznika - ex:");
                     Logger.Info(xmlBad, "ZapisAnulowanieWymianyLicznika - xmlBad");
-                    Wynik = "Error : " + ex.Message.ToString();
+                    Wynik = "Error : " + ex.Message;
                 }
 
             }
@@ -660,7 +659,7 @@ namespace cepiklib
                 {
                     Logger.Error(ex, "AnulujBadanie - wscepik.anulowanieBadaniaTechnicznego");
                     Logger.Info(xmlBad, "AnulujBadanie - wscepik.anulowanieBadaniaTechnicznego");
-                    Wynik = "Error : " + ex.Message.ToString();
+                    Wynik = "Error : " + ex.Message;
                 }
 
             }
@@ -690,7 +689,6 @@ namespace cepiklib
             string schbl2 = "";
             int nrlicz = -1;
             SkpService wscepik = new SkpService();
-            XmlDocument rrr = new XmlDocument();
             XmlDocument doc = new XmlDocument();
             XmlDocument docPoj = new XmlDocument();
             try
@@ -778,7 +776,7 @@ namespace cepiklib
                 // count is negative and new string throws; the catch below then marks the data as
                 // bad.
                 w = w.Substring(0, w.Length - 2);
-                w = new string('0', 5 - w.Length).ToString() + w;
+                w = new string('0', 5 - w.Length) + w;
                 zwl.numerZaswiadczenia = "L/" + w + "/" + doc.SelectSingleNode("//cepnrskp").InnerText + "/" + doc.SelectSingleNode("//rokb").InnerText;
                 objWL.informacjeOZaswiadczeniuWymianyLicznika = zwl;
 
@@ -845,8 +843,8 @@ namespace cepiklib
             }
             catch (Exception ex)
             {
-                schbl = ex.Message.ToString() + " nrlicz=" + nrlicz.ToString();
-                schbl2 = ex.Message.ToString() + " nrlicz=" + nrlicz.ToString() + " L:"+ ex.StackTrace.ToString() ;
+                schbl = ex.Message + " nrlicz=" + nrlicz.ToString();
+                schbl2 = ex.Message + " nrlicz=" + nrlicz.ToString() + " L:"+ ex.StackTrace ;
                 Err = true;
             }
 
@@ -899,7 +897,7 @@ namespace cepiklib
                 }
                 catch (Exception ex)
                 {
-                    Wynik = ex.Message.ToString();
+                    Wynik = ex.Message;
                     Logger.Error(ex, "ZapisWymianyLicznikaCep");
                     Logger.Info("Wymiana licznika : " + SerializeObject(objWL), "");
                     Logger.Info("docBad  : " + doc.InnerXml, "ZapisWymianyLicznikaCep");
@@ -923,7 +921,6 @@ namespace cepiklib
         {
             string Wynik = "";
             SkpService wscepik = new SkpService();
-            XmlDocument rrr = new XmlDocument();
             XmlDocument doc = new XmlDocument();
             XmlDocument docPoj = new XmlDocument();
             XmlDocument docUster = new XmlDocument();
@@ -981,13 +978,13 @@ namespace cepiklib
             // From this date on, the number is the zero-padded five-digit part plus cepnrskp plus
             // the year. For example, "12345" gives "00123/<cepnrskp>/<rokb>". Before it, the
             // number is just the stripped nrbad and the year, with no padding and no station part.
-            if(DateTime.Parse(doc.SelectSingleNode("//dbad").InnerText) > ((DateTime.Parse("2017-11-12"))))
+            if(DateTime.Parse(doc.SelectSingleNode("//dbad").InnerText) > DateTime.Parse("2017-11-12"))
             {
                 string w = doc.SelectSingleNode("//nrbad").InnerText;
                 // The same two-character strip as in the odometer certificate. This block has no
                 // try, so a short or overlong nrbad throws straight out to the caller.
                 w = w.Substring(0, w.Length - 2);
-                w = new string('0', 5 - w.Length).ToString() + w;
+                w = new string('0', 5 - w.Length) + w;
                 bb.numerBadaniaTechnicznego = w + "/" + doc.SelectSingleNode("//cepnrskp").InnerText + "/" + doc.SelectSingleNode("//rokb").InnerText;
             }
             else
@@ -1020,7 +1017,7 @@ namespace cepiklib
             if (!string.IsNullOrEmpty(doc.SelectSingleNode("//dwpisudr").InnerText))
             {
                 DateTime d;
-                if (DateTime.TryParse((doc.SelectSingleNode("//dwpisudr").InnerText), out d))
+                if (DateTime.TryParse(doc.SelectSingleNode("//dwpisudr").InnerText, out d))
                 {
                     bb.wpisDoDokumentuPojazdu = true;
                 }
@@ -1398,7 +1395,7 @@ namespace cepiklib
                         }
                         else
                         {
-                            // Writes the same file as line 1220, with the same content.
+                            // Writes the same file as right after sending, with the same content.
                             if (Konfiguracja.ShowXML) { File.WriteAllText(Path.GetDirectoryName(Konfiguracja.LogFile) + "\\ZapiszBadanieSendResult.xml", Wynik); }
                             // Only the ns2: prefix is removed here. The result element is then
                             // found by its plain name, as long as no default namespace applies to
@@ -1421,7 +1418,7 @@ namespace cepiklib
                 }
                 catch (Exception ex)
                 {
-                    Wynik = ex.Message.ToString();
+                    Wynik = ex.Message;
                     Logger.Error(ex, "ZapiszBadanieCep");
                     Logger.Info("Badanie : " + SerializeObject(objBad), "ZapiszBadanieCep");
                     Logger.Info("docBad  : " + doc.InnerXml, "ZapiszBadanieCep");
@@ -1573,7 +1570,7 @@ namespace cepiklib
                 try
                 {
                     SecSigner Sig = new SecSigner();
-                    string SendData = Sig.SignAndSend(Wynik, "ZapisPojazduPrerejestrowanego"); ;
+                    string SendData = Sig.SignAndSend(Wynik, "ZapisPojazduPrerejestrowanego");
                     Wynik = SendData;
                     if (Konfiguracja.ShowXML) { File.WriteAllText(Path.GetDirectoryName(Konfiguracja.LogFile) + "\\ZapisPojazduSendResult.xml", SendData); }
 
@@ -1610,7 +1607,7 @@ namespace cepiklib
                 }
                 catch (Exception ex)
                 {
-                    Wynik = ex.Message.ToString();
+                    Wynik = ex.Message;
                     Logger.Error(ex, "ZapisPojazduCep ex");
                     Logger.Error(" xmlData :" + xmlData, "ZapisPojazduCep ex");
                     Logger.Error(" Pojzad :" + SerializeObject(zapPojaz), "ZapisPojazduCep ex");
