@@ -8,7 +8,6 @@ namespace Narzedzia {
       if (string.IsNullOrEmpty(cepiklib.Properties.Settings.Default.fileCert)) {
         X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
         store.Open(OpenFlags.OpenExistingOnly);
-        System.Collections.Specialized.NameValueCollection appSettings = System.Configuration.ConfigurationManager.AppSettings;
         if (string.IsNullOrEmpty(cepiklib.Konfiguracja.clientCert)) {
           throw new System.Exception("Brak danych certyfikatu SKP w konfiguracji");
         }
@@ -19,8 +18,7 @@ namespace Narzedzia {
         if (signingCert.Count > 1) {
           throw new System.Exception("Błąd wyszukiwania certyfikatu SKP");
         }
-        X509Certificate2 clientCert1 = signingCert[0];
-        clientCert = clientCert1;
+        clientCert = signingCert[0];
         store.Close();
 
         if (!string.IsNullOrEmpty(cepiklib.Properties.Settings.Default.serverCert)) {
@@ -28,14 +26,12 @@ namespace Narzedzia {
           store2.Open(OpenFlags.OpenExistingOnly);
           X509Certificate2Collection signingCert2 = store2.Certificates.Find(X509FindType.FindBySerialNumber, cepiklib.Properties.Settings.Default.serverCert, false);
           if (signingCert2.Count > 0) {
-            X509Certificate2 serverCert1 = signingCert2[0];
-            serverCert = serverCert1;
+            serverCert = signingCert2[0];
           }
           store2.Close();
         }
       } else {
-        X509Certificate2 certTMP = new X509Certificate2(cepiklib.Properties.Settings.Default.fileCert, "PFX_PASSWORD_PLACEHOLDER", X509KeyStorageFlags.DefaultKeySet);
-        clientCert = certTMP;
+        clientCert = new X509Certificate2(cepiklib.Properties.Settings.Default.fileCert, "PFX_PASSWORD_PLACEHOLDER", X509KeyStorageFlags.DefaultKeySet);
       }
     }
 

@@ -65,8 +65,7 @@ namespace cepiklib {
         System.Security.Cryptography.TripleDESCryptoServiceProvider objDESCrypto =new      System.Security.Cryptography.TripleDESCryptoServiceProvider();
         System.Security.Cryptography.MD5CryptoServiceProvider objHashMD5 = new  System.Security.Cryptography.MD5CryptoServiceProvider();
         byte[] byteHash, byteBuff;
-        string strTempKey = strKey;
-        byteHash = objHashMD5.ComputeHash(System.Text.ASCIIEncoding.ASCII.GetBytes(strTempKey));
+        byteHash = objHashMD5.ComputeHash(System.Text.ASCIIEncoding.ASCII.GetBytes(strKey));
        objHashMD5 = null;
        objDESCrypto.Key = byteHash;
        objDESCrypto.Mode = System.Security.Cryptography.CipherMode.ECB;
@@ -86,8 +85,7 @@ namespace cepiklib {
         System.Security.Cryptography.MD5CryptoServiceProvider objHashMD5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
 
         byte[] byteHash, byteBuff;
-        string strTempKey = strKey;
-        byteHash = objHashMD5.ComputeHash(System.Text.ASCIIEncoding.ASCII.GetBytes(strTempKey));
+        byteHash = objHashMD5.ComputeHash(System.Text.ASCIIEncoding.ASCII.GetBytes(strKey));
         objHashMD5 = null;
         objDESCrypto.Key = byteHash;
         objDESCrypto.Mode = System.Security.Cryptography.CipherMode.ECB;
