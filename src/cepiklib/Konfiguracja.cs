@@ -22,8 +22,7 @@ namespace cepiklib
                 // If the LogFile element is missing, SelectSingleNode returns null and reading
                 // InnerText throws NullReferenceException; the other getters except Slot behave
                 // the same way.
-                string Log = doc.SelectSingleNode(@"//AppSettings/LogFile").InnerText;
-                return Log;
+                return doc.SelectSingleNode(@"//AppSettings/LogFile").InnerText;
             }
         }
 
@@ -83,8 +82,7 @@ namespace cepiklib
             {
                 System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                 doc.Load(Properties.Settings.Default.konfig);
-                string PKCS11 = doc.SelectSingleNode(@"//AppSettings/PKCS11Mod").InnerText;
-                return PKCS11;
+                return doc.SelectSingleNode(@"//AppSettings/PKCS11Mod").InnerText;
             }
         }
 
@@ -97,8 +95,7 @@ namespace cepiklib
             {
                 System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                 doc.Load(Properties.Settings.Default.konfig);
-                string URL = doc.SelectSingleNode(@"//AppSettings/URL").InnerText;
-                return URL;
+                return doc.SelectSingleNode(@"//AppSettings/URL").InnerText;
             }
         }
 
@@ -111,8 +108,7 @@ namespace cepiklib
             {
                 System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                 doc.Load(Properties.Settings.Default.konfig);
-                string Card = doc.SelectSingleNode(@"//AppSettings/Card").InnerText;
-                return Card;
+                return doc.SelectSingleNode(@"//AppSettings/Card").InnerText;
             }
         }
 
@@ -125,8 +121,7 @@ namespace cepiklib
             {
                 System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                 doc.Load(Properties.Settings.Default.konfig);
-                string kontenerCSP = doc.SelectSingleNode(@"//AppSettings/kontenerCSP").InnerText;
-                return kontenerCSP;
+                return doc.SelectSingleNode(@"//AppSettings/kontenerCSP").InnerText;
             }
         }
 
@@ -139,9 +134,8 @@ namespace cepiklib
             {
                 System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                 doc.Load(Properties.Settings.Default.konfig);
-                // The PIN is returned as plain text exactly as stored in the configuration file.
-                string CardPIN = doc.SelectSingleNode(@"//AppSettings/CardPIN").InnerText;
-                return CardPIN;
+                // The PIN is returned exactly as stored in the configuration file, encrypted by Koder.
+                return doc.SelectSingleNode(@"//AppSettings/CardPIN").InnerText;
             }
         }
 
@@ -154,8 +148,7 @@ namespace cepiklib
             {
                 System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                 doc.Load(Properties.Settings.Default.konfig);
-                string clientCert = doc.SelectSingleNode(@"//AppSettings/clientCert").InnerText;
-                return clientCert;
+                return doc.SelectSingleNode(@"//AppSettings/clientCert").InnerText;
             }
         }
     }
