@@ -1069,90 +1069,90 @@ namespace cepiklib
             // array is left unset when no reason applies.
             if (bb.rodzajBadaniaTechnicznego == "DICT098_DOD")
             {
-                int zmnrb = 0;
-                string[] rb;
+                int ilRodzajow = 0;
+                string[] rodzajeBadania;
                 // Boolean.Parse accepts only "True" or "False" in any case. Any other text in
                 // these flag nodes throws.
-                if (doc.SelectSingleNode("//naujaz") != null && Boolean.Parse(doc.SelectSingleNode("//naujaz").InnerText)) {  zmnrb++; }
+                if (doc.SelectSingleNode("//naujaz") != null && Boolean.Parse(doc.SelectSingleNode("//naujaz").InnerText)) {  ilRodzajow++; }
                 if (doc.SelectSingleNode("//rdzbad2") != null)
                 {
                     //A- Pojazdy sprowadzone z zagranicy bez homologacji krajowej
-                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "A") {zmnrb++; }//16
+                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "A") {ilRodzajow++; }//16
                     //H- Pojazdy sprowadzone z UE
-                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "H") { zmnrb++; } //2.1
+                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "H") { ilRodzajow++; } //2.1
                     //9- Pojazdy sprowadzone z krajów trzecich
-                    if ((doc.SelectSingleNode("//rdzbad2").InnerText == "9")) {zmnrb++; } //14
+                    if ((doc.SelectSingleNode("//rdzbad2").InnerText == "9")) {ilRodzajow++; } //14
                     //8- Pojazdy wyeksploatowane na podst. §3 ust.2
-                    if ((doc.SelectSingleNode("//rdzbad2").InnerText == "8")) { zmnrb++; } //10
+                    if ((doc.SelectSingleNode("//rdzbad2").InnerText == "8")) { ilRodzajow++; } //10
                     //7- Pojazdy wyeksploatowane na podst. ust. 1 pkt.7
-                    if ((doc.SelectSingleNode("//rdzbad2").InnerText == "7")) { zmnrb++; } //15
+                    if ((doc.SelectSingleNode("//rdzbad2").InnerText == "7")) { ilRodzajow++; } //15
                     //6- pojazdy wyeksploatowane na podst. §3 ust.3
-                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "6") { zmnrb++; }//12
+                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "6") { ilRodzajow++; }//12
                     //5-pojazdy konwertowane
                     if (doc.SelectSingleNode("//rdzbad2").InnerText == "5")
                     {
                         if (!String.IsNullOrEmpty(doc.SelectSingleNode("//prdzbad").InnerText))
                         {
                             //1-pojazdy niesprawne przyjęte
-                            if (("13579BDF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { zmnrb++; }//1.1
+                            if (("13579BDF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { ilRodzajow++; }//1.1
                             //2 - pojazdy uszkodzone
-                            if (("2367ABEF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { zmnrb++; }//1.2
+                            if (("2367ABEF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { ilRodzajow++; }//1.2
                             //4 - po wypadku
-                            if (("4567CDEF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { zmnrb++; }//1.3
+                            if (("4567CDEF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { ilRodzajow++; }//1.3
                             //8 - pzu
-                            if (("89ABCDEF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { zmnrb++; }//1.4
+                            if (("89ABCDEF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { ilRodzajow++; }//1.4
                         }
                         else
                         {//brak - zaginione dokumenty
-                            zmnrb++;//11
+                            ilRodzajow++;//11
                         }
 
                     }
                     //E-Pojazdy wyeksploatowane na podst. § 3 ust. 3
-                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "E" && (doc.SelectSingleNode("//prdzbad").InnerText == "1" || doc.SelectSingleNode("//prdzbad").InnerText == "2")) { zmnrb++; }
+                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "E" && (doc.SelectSingleNode("//prdzbad").InnerText == "1" || doc.SelectSingleNode("//prdzbad").InnerText == "2")) { ilRodzajow++; }
                     //4-pojazdy ze zmianą homologacji państwowej
-                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "4") { zmnrb++; }//1.4
+                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "4") { ilRodzajow++; }//1.4
                     //3-pojazdy ze zmianą homologacji energoelektrycznej
-                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "3") { zmnrb++; }//1.3
+                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "3") { ilRodzajow++; }//1.3
                     //2-pojazdy ze zmianą konstrukcji
-                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "2") { zmnrb++; }//1.2
+                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "2") { ilRodzajow++; }//1.2
                     //1-pojazdy zmodernizowane
-                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "1") { zmnrb++; }//1.1
+                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "1") { ilRodzajow++; }//1.1
                     //X-Inne przyczyny
-                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "X") { zmnrb++; celZarUjety = true; }//3.1.
+                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "X") { ilRodzajow++; celZarUjety = true; }//3.1.
                 }
                 //Pojazdy przeznaczone do rejestracji za granicą
-                if (doc.SelectSingleNode("//celzar") != null && Boolean.Parse(doc.SelectSingleNode("//celzar").InnerText) && !celZarUjety) { zmnrb++; }//3.1.
+                if (doc.SelectSingleNode("//celzar") != null && Boolean.Parse(doc.SelectSingleNode("//celzar").InnerText) && !celZarUjety) { ilRodzajow++; }//3.1.
                 //pojazdy przeznaczone przekształceniu na użytek
-                if (doc.SelectSingleNode("//pojuprz") != null && Boolean.Parse(doc.SelectSingleNode("//pojuprz").InnerText)) { zmnrb++; }//4.1
+                if (doc.SelectSingleNode("//pojuprz") != null && Boolean.Parse(doc.SelectSingleNode("//pojuprz").InnerText)) { ilRodzajow++; }//4.1
                 // wektordok can hold several letters; each of O, 6 and 3 that is present adds its
                 // own reason.
                 if (doc.SelectSingleNode("//wektordok") != null)
                 {
                     //O-	Pojazdy bez dokum.uprawn.do ruchu, z gabarytami przedmiotu przewozu //2.1
-                    if (doc.SelectSingleNode("//wektordok").InnerText.Contains("O")) { zmnrb++; }
+                    if (doc.SelectSingleNode("//wektordok").InnerText.Contains("O")) { ilRodzajow++; }
                     //6 -Pojazdy bez dokum.rej.dopuszczone do ruchu na teren UE //6.1
-                    if (doc.SelectSingleNode("//wektordok").InnerText.Contains("6")) { zmnrb++; }
+                    if (doc.SelectSingleNode("//wektordok").InnerText.Contains("6")) { ilRodzajow++; }
                     //3 - Pojazdy z decyzją o dopuszczeniu do ruchu po terenie UE//8.1
-                    if (doc.SelectSingleNode("//wektordok").InnerText.Contains("3")) { zmnrb++; }
+                    if (doc.SelectSingleNode("//wektordok").InnerText.Contains("3")) { ilRodzajow++; }
                 }
                 //RM - remontowane//9.1
-                if (doc.SelectSingleNode("//rm") != null && Boolean.Parse(doc.SelectSingleNode("//rm").InnerText)) { zmnrb++; }
+                if (doc.SelectSingleNode("//rm") != null && Boolean.Parse(doc.SelectSingleNode("//rm").InnerText)) { ilRodzajow++; }
                 //AC - pojazdy uszkodzone kradzieżą//13
-                if (doc.SelectSingleNode("//ac") != null && Boolean.Parse(doc.SelectSingleNode("//ac").InnerText)) { zmnrb++; }
+                if (doc.SelectSingleNode("//ac") != null && Boolean.Parse(doc.SelectSingleNode("//ac").InnerText)) { ilRodzajow++; }
                 // VAT, CIT and PIT together add at most one 7.1 reason. The first present and
                 // non-empty node, in that order, decides.
                 if (doc.SelectSingleNode("//vat") != null)
                     {  
-                       if (doc.SelectSingleNode("//vat").InnerText.Length > 0) { zmnrb++; }//7.1 
+                       if (doc.SelectSingleNode("//vat").InnerText.Length > 0) { ilRodzajow++; }//7.1 
                             else
                             {
                                if ( doc.SelectSingleNode("//cit") != null)
                                {
-                                   if (doc.SelectSingleNode("//cit").InnerText.Length > 0) { zmnrb++; } //7.1
+                                   if (doc.SelectSingleNode("//cit").InnerText.Length > 0) { ilRodzajow++; } //7.1
                                     else
                                     {
-                                      if (doc.SelectSingleNode("//pit") != null && doc.SelectSingleNode("//pit").InnerText.Length > 0) { zmnrb++; }//7.1
+                                      if (doc.SelectSingleNode("//pit") != null && doc.SelectSingleNode("//pit").InnerText.Length > 0) { ilRodzajow++; }//7.1
                                     }
                                 }
                             }
@@ -1161,11 +1161,11 @@ namespace cepiklib
                     {
                        if (doc.SelectSingleNode("//cit") != null) 
                            {
-                             if (doc.SelectSingleNode("//cit").InnerText.Length > 0) { zmnrb++; } //7.1
+                             if (doc.SelectSingleNode("//cit").InnerText.Length > 0) { ilRodzajow++; } //7.1
                            }
                        else
                            {
-                             if (doc.SelectSingleNode("//pit") != null && doc.SelectSingleNode("//pit").InnerText.Length > 0) { zmnrb++; }//7.1
+                             if (doc.SelectSingleNode("//pit") != null && doc.SelectSingleNode("//pit").InnerText.Length > 0) { ilRodzajow++; }//7.1
                            }
                     }
                 // Reset so the filling pass works out again whether reason X already covered the
@@ -1174,48 +1174,48 @@ namespace cepiklib
                 celZarUjety = false;
 
 
-                if (zmnrb>0)
+                if (ilRodzajow>0)
                 {
                     // Second pass over the same conditions as the counting pass above. The array
                     // is sized by that count, so each branch here must add a code exactly when the
-                    // matching branch there added to zmnrb. If they differ, the array ends up with
+                    // matching branch there added to ilRodzajow. If they differ, the array ends up with
                     // empty slots or the index runs past its end.
-                    rb = new string[zmnrb];
-                    // zmnrb is reused as the write index, so it restarts at zero after it has
+                    rodzajeBadania = new string[ilRodzajow];
+                    // ilRodzajow is reused as the write index, so it restarts at zero after it has
                     // sized the array.
-                    zmnrb = 0;
-                    if (doc.SelectSingleNode("//naujaz") != null && Boolean.Parse(doc.SelectSingleNode("//naujaz").InnerText)) { rb[zmnrb] = "DICT124_5.1."; zmnrb++; }
+                    ilRodzajow = 0;
+                    if (doc.SelectSingleNode("//naujaz") != null && Boolean.Parse(doc.SelectSingleNode("//naujaz").InnerText)) { rodzajeBadania[ilRodzajow] = "DICT124_5.1."; ilRodzajow++; }
                     if (doc.SelectSingleNode("//rdzbad2") != null)
                     {
                         //A- Pojazdy sprowadzone z zagranicy bez homologacji krajowej
-                        if (doc.SelectSingleNode("//rdzbad2").InnerText == "A") { rb[zmnrb] = "DICT124_16"; zmnrb++; }
+                        if (doc.SelectSingleNode("//rdzbad2").InnerText == "A") { rodzajeBadania[ilRodzajow] = "DICT124_16"; ilRodzajow++; }
                         //H- Pojazdy sprowadzone z UE
-                        if (doc.SelectSingleNode("//rdzbad2").InnerText == "H") { rb[zmnrb] = "DICT124_2.1."; zmnrb++; }
+                        if (doc.SelectSingleNode("//rdzbad2").InnerText == "H") { rodzajeBadania[ilRodzajow] = "DICT124_2.1."; ilRodzajow++; }
                         //9- Pojazdy sprowadzone z krajów trzecich
-                        if ((doc.SelectSingleNode("//rdzbad2").InnerText == "9")) { rb[zmnrb] = "DICT124_14"; zmnrb++; }
+                        if ((doc.SelectSingleNode("//rdzbad2").InnerText == "9")) { rodzajeBadania[ilRodzajow] = "DICT124_14"; ilRodzajow++; }
                         //8- Pojazdy wyeksploatowane na podst. §3 ust.2
-                        if ((doc.SelectSingleNode("//rdzbad2").InnerText == "8")) { rb[zmnrb] = "DICT124_10"; zmnrb++; }
+                        if ((doc.SelectSingleNode("//rdzbad2").InnerText == "8")) { rodzajeBadania[ilRodzajow] = "DICT124_10"; ilRodzajow++; }
                         //7- Pojazdy wyeksploatowane na podst. ust. 1 pkt.7
-                        if ((doc.SelectSingleNode("//rdzbad2").InnerText == "7")) { rb[zmnrb] = "DICT124_15"; zmnrb++; }
+                        if ((doc.SelectSingleNode("//rdzbad2").InnerText == "7")) { rodzajeBadania[ilRodzajow] = "DICT124_15"; ilRodzajow++; }
                         //6- pojazdy wyeksploatowane na podst. §3 ust.3
-                        if (doc.SelectSingleNode("//rdzbad2").InnerText == "6") { rb[zmnrb] = "DICT124_12"; zmnrb++; }
+                        if (doc.SelectSingleNode("//rdzbad2").InnerText == "6") { rodzajeBadania[ilRodzajow] = "DICT124_12"; ilRodzajow++; }
                         //5-pojazdy konwertowane
                         if (doc.SelectSingleNode("//rdzbad2").InnerText == "5")
                         {
                             if (!String.IsNullOrEmpty(doc.SelectSingleNode("//prdzbad").InnerText))
                             {
                                 //1-pojazdy niesprawne przyjęte
-                                if (("13579BDF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { rb[zmnrb] = "DICT124_1.1"; zmnrb++; }
+                                if (("13579BDF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { rodzajeBadania[ilRodzajow] = "DICT124_1.1"; ilRodzajow++; }
                                 //2 - pojazdy uszkodzone
-                                if (("2367ABEF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { rb[zmnrb] = "DICT124_1.2"; zmnrb++; }
+                                if (("2367ABEF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { rodzajeBadania[ilRodzajow] = "DICT124_1.2"; ilRodzajow++; }
                                 //4 - po wypadku
-                                if (("4567CDEF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { rb[zmnrb] = "DICT124_1.3"; zmnrb++; }
+                                if (("4567CDEF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { rodzajeBadania[ilRodzajow] = "DICT124_1.3"; ilRodzajow++; }
                                 //8 - pzu
-                                if (("89ABCDEF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { rb[zmnrb] = "DICT124_1.4"; zmnrb++; }
+                                if (("89ABCDEF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { rodzajeBadania[ilRodzajow] = "DICT124_1.4"; ilRodzajow++; }
                             }
                             else
                             {//brak - zaginione dokumenty
-                                rb[zmnrb] = "DICT124_11"; zmnrb++;
+                                rodzajeBadania[ilRodzajow] = "DICT124_11"; ilRodzajow++;
                             }
 
                         }
@@ -1225,53 +1225,53 @@ namespace cepiklib
 
                             if (doc.SelectSingleNode("//prdzbad").InnerText == "1")
                             {//kserowane
-                                rb[zmnrb] = "DICT124_81.2a.a"; zmnrb++;
+                                rodzajeBadania[ilRodzajow] = "DICT124_81.2a.a"; ilRodzajow++;
                             }
                             if (doc.SelectSingleNode("//prdzbad").InnerText == "2")
                             {//atrapy
-                                rb[zmnrb] = "DICT124_81.2a.b"; zmnrb++;
+                                rodzajeBadania[ilRodzajow] = "DICT124_81.2a.b"; ilRodzajow++;
                             }
                         }
                         //4-pojazdy ze zmianą homologacji państwowej
-                        if (doc.SelectSingleNode("//rdzbad2").InnerText == "4") { rb[zmnrb] = "DICT124_1.4."; zmnrb++; }
+                        if (doc.SelectSingleNode("//rdzbad2").InnerText == "4") { rodzajeBadania[ilRodzajow] = "DICT124_1.4."; ilRodzajow++; }
                         //3-pojazdy ze zmianą homologacji energoelektrycznej
-                        if (doc.SelectSingleNode("//rdzbad2").InnerText == "3") { rb[zmnrb] = "DICT124_1.3."; zmnrb++; }
+                        if (doc.SelectSingleNode("//rdzbad2").InnerText == "3") { rodzajeBadania[ilRodzajow] = "DICT124_1.3."; ilRodzajow++; }
                         //2-pojazdy ze zmianą konstrukcji
-                        if (doc.SelectSingleNode("//rdzbad2").InnerText == "2") { rb[zmnrb] = "DICT124_1.2."; zmnrb++; }
+                        if (doc.SelectSingleNode("//rdzbad2").InnerText == "2") { rodzajeBadania[ilRodzajow] = "DICT124_1.2."; ilRodzajow++; }
                         //1-pojazdy zmodernizowane
-                        if (doc.SelectSingleNode("//rdzbad2").InnerText == "1") { rb[zmnrb] = "DICT124_1.1."; zmnrb++; }
+                        if (doc.SelectSingleNode("//rdzbad2").InnerText == "1") { rodzajeBadania[ilRodzajow] = "DICT124_1.1."; ilRodzajow++; }
                         //X-Inne przyczyny
-                        if (doc.SelectSingleNode("//rdzbad2").InnerText == "X") { rb[zmnrb] = "DICT124_3.1."; zmnrb++; celZarUjety = true; }
+                        if (doc.SelectSingleNode("//rdzbad2").InnerText == "X") { rodzajeBadania[ilRodzajow] = "DICT124_3.1."; ilRodzajow++; celZarUjety = true; }
                     }
                     
                     //Pojazdy przeznaczone do rejestracji za granicą
-                    if (doc.SelectSingleNode("//celzar") != null && Boolean.Parse(doc.SelectSingleNode("//celzar").InnerText) && !celZarUjety) { rb[zmnrb] = "DICT124_3.1."; zmnrb++; }
+                    if (doc.SelectSingleNode("//celzar") != null && Boolean.Parse(doc.SelectSingleNode("//celzar").InnerText) && !celZarUjety) { rodzajeBadania[ilRodzajow] = "DICT124_3.1."; ilRodzajow++; }
                     //pojazdy przeznaczone przekształceniu na użytek
-                    if (doc.SelectSingleNode("//pojuprz") != null && Boolean.Parse(doc.SelectSingleNode("//pojuprz").InnerText)) { rb[zmnrb] = "DICT124_4.1."; zmnrb++; }
+                    if (doc.SelectSingleNode("//pojuprz") != null && Boolean.Parse(doc.SelectSingleNode("//pojuprz").InnerText)) { rodzajeBadania[ilRodzajow] = "DICT124_4.1."; ilRodzajow++; }
                     if (doc.SelectSingleNode("//wektordok") != null)
                     {
                         //O-	Pojazdy bez dokum.uprawn.do ruchu, z gabarytami przedmiotu przewozu
-                        if (doc.SelectSingleNode("//wektordok").InnerText.Contains("O")) { rb[zmnrb] = "DICT124_2.1."; zmnrb++; }
+                        if (doc.SelectSingleNode("//wektordok").InnerText.Contains("O")) { rodzajeBadania[ilRodzajow] = "DICT124_2.1."; ilRodzajow++; }
                         //6 -Pojazdy bez dokum.rej.dopuszczone do ruchu na teren UE
-                        if (doc.SelectSingleNode("//wektordok").InnerText.Contains("6")) { rb[zmnrb] = "DICT124_6.1."; zmnrb++; }
+                        if (doc.SelectSingleNode("//wektordok").InnerText.Contains("6")) { rodzajeBadania[ilRodzajow] = "DICT124_6.1."; ilRodzajow++; }
                         //3 - Pojazdy z decyzją o dopuszczeniu do ruchu po terenie UE
-                        if (doc.SelectSingleNode("//wektordok").InnerText.Contains("3")) { rb[zmnrb] = "DICT124_8.1."; zmnrb++; }
+                        if (doc.SelectSingleNode("//wektordok").InnerText.Contains("3")) { rodzajeBadania[ilRodzajow] = "DICT124_8.1."; ilRodzajow++; }
                     }
                     //RM - remontowane
-                    if (doc.SelectSingleNode("//rm") != null && Boolean.Parse(doc.SelectSingleNode("//rm").InnerText)) { rb[zmnrb] = "DICT124_9.1."; zmnrb++; }
+                    if (doc.SelectSingleNode("//rm") != null && Boolean.Parse(doc.SelectSingleNode("//rm").InnerText)) { rodzajeBadania[ilRodzajow] = "DICT124_9.1."; ilRodzajow++; }
                     //AC - pojazdy uszkodzone kradzieżą
-                    if (doc.SelectSingleNode("//ac") != null && Boolean.Parse(doc.SelectSingleNode("//ac").InnerText)) { rb[zmnrb] = "DICT124_13"; zmnrb++; }
+                    if (doc.SelectSingleNode("//ac") != null && Boolean.Parse(doc.SelectSingleNode("//ac").InnerText)) { rodzajeBadania[ilRodzajow] = "DICT124_13"; ilRodzajow++; }
                     if (doc.SelectSingleNode("//vat") != null)
                     {
-                        if (doc.SelectSingleNode("//vat").InnerText.Length > 0) { rb[zmnrb] = "DICT124_7.1."; zmnrb++; }
+                        if (doc.SelectSingleNode("//vat").InnerText.Length > 0) { rodzajeBadania[ilRodzajow] = "DICT124_7.1."; ilRodzajow++; }
                         else
                         {
                             if (doc.SelectSingleNode("//cit") != null)
                             {
-                                if (doc.SelectSingleNode("//cit").InnerText.Length > 0) { rb[zmnrb] = "DICT124_7.1."; zmnrb++; }
+                                if (doc.SelectSingleNode("//cit").InnerText.Length > 0) { rodzajeBadania[ilRodzajow] = "DICT124_7.1."; ilRodzajow++; }
                                 else
                                 {
-                                    if (doc.SelectSingleNode("//pit") != null && doc.SelectSingleNode("//pit").InnerText.Length > 0) { rb[zmnrb] = "DICT124_7.1."; zmnrb++; }
+                                    if (doc.SelectSingleNode("//pit") != null && doc.SelectSingleNode("//pit").InnerText.Length > 0) { rodzajeBadania[ilRodzajow] = "DICT124_7.1."; ilRodzajow++; }
                                 }
                             }
                         }
@@ -1280,16 +1280,16 @@ namespace cepiklib
                     {
                         if (doc.SelectSingleNode("//cit") != null)
                         {
-                            if (doc.SelectSingleNode("//cit").InnerText.Length > 0) { rb[zmnrb] = "DICT124_7.1."; zmnrb++; }
+                            if (doc.SelectSingleNode("//cit").InnerText.Length > 0) { rodzajeBadania[ilRodzajow] = "DICT124_7.1."; ilRodzajow++; }
                         }
                         else
                         {
-                            if (doc.SelectSingleNode("//pit") != null && doc.SelectSingleNode("//pit").InnerText.Length > 0) {  rb[zmnrb] = "DICT124_7.1."; zmnrb++; }
+                            if (doc.SelectSingleNode("//pit") != null && doc.SelectSingleNode("//pit").InnerText.Length > 0) {  rodzajeBadania[ilRodzajow] = "DICT124_7.1."; ilRodzajow++; }
                         }
                     }
                     // Reached only when at least one reason was counted; otherwise the field stays
                     // null and is not sent.
-                    bb.rodzajDodatkowegoBadaniaTechnicznego = rb;
+                    bb.rodzajDodatkowegoBadaniaTechnicznego = rodzajeBadania;
                 }
             }
 
@@ -1299,26 +1299,26 @@ namespace cepiklib
             // document below are both skipped.
             if (docUsterki.Count > 0)
             {
-                UsterkaPojazdu[] usterki1 = new UsterkaPojazdu[docUsterki.Count];
+                UsterkaPojazdu[] usterki = new UsterkaPojazdu[docUsterki.Count];
                 int nr = 0;
                 foreach (System.Xml.XmlNode docu in docUsterki)
                 {
-                    usterki1[nr] = new UsterkaPojazdu();
+                    usterki[nr] = new UsterkaPojazdu();
                     // These are not exclusive. A later true flag overwrites an earlier one, so USZ
                     // takes precedence over UI, and UI over UD.
-                    if (Boolean.Parse(docu.SelectSingleNode(".//ud").InnerText)) { usterki1[nr].grupaUsterkiPojazdu = SloUsterKod + "UD"; }
-                    if (Boolean.Parse(docu.SelectSingleNode(".//ui").InnerText)) { usterki1[nr].grupaUsterkiPojazdu = SloUsterKod + "UI"; }
-                    if (Boolean.Parse(docu.SelectSingleNode(".//usz").InnerText)) { usterki1[nr].grupaUsterkiPojazdu = SloUsterKod + "USZ"; }
+                    if (Boolean.Parse(docu.SelectSingleNode(".//ud").InnerText)) { usterki[nr].grupaUsterkiPojazdu = SloUsterKod + "UD"; }
+                    if (Boolean.Parse(docu.SelectSingleNode(".//ui").InnerText)) { usterki[nr].grupaUsterkiPojazdu = SloUsterKod + "UI"; }
+                    if (Boolean.Parse(docu.SelectSingleNode(".//usz").InnerText)) { usterki[nr].grupaUsterkiPojazdu = SloUsterKod + "USZ"; }
                     // Defects of kind O keep their code as given; all others get "II." in front.
                     // For example, numer "1.2" with nrn "3" gives "II.1.23".
                     if (docu.SelectSingleNode(".//rdzbad").InnerText == "O") 
-                    { usterki1[nr].kodUsterkiPojazdu = docu.SelectSingleNode(".//numer").InnerText + docu.SelectSingleNode(".//nrn").InnerText;}
-                    else {usterki1[nr].kodUsterkiPojazdu = "II." + docu.SelectSingleNode(".//numer").InnerText + docu.SelectSingleNode(".//nrn").InnerText; }
-                    if (!String.IsNullOrEmpty(docu.SelectSingleNode(".//nazwa").InnerText)) { usterki1[nr].opisDodatkowyUsterkiPojazdu = docu.SelectSingleNode(".//nazwa").InnerText; usterki1[nr].opisDodatkowyUsterkiPojazduSpecified = true; }
-                    else { usterki1[nr].opisDodatkowyUsterkiPojazduSpecified = false; }
+                    { usterki[nr].kodUsterkiPojazdu = docu.SelectSingleNode(".//numer").InnerText + docu.SelectSingleNode(".//nrn").InnerText;}
+                    else {usterki[nr].kodUsterkiPojazdu = "II." + docu.SelectSingleNode(".//numer").InnerText + docu.SelectSingleNode(".//nrn").InnerText; }
+                    if (!String.IsNullOrEmpty(docu.SelectSingleNode(".//nazwa").InnerText)) { usterki[nr].opisDodatkowyUsterkiPojazdu = docu.SelectSingleNode(".//nazwa").InnerText; usterki[nr].opisDodatkowyUsterkiPojazduSpecified = true; }
+                    else { usterki[nr].opisDodatkowyUsterkiPojazduSpecified = false; }
                     nr++;
                 }
-                bb.usterkaPojazdu = usterki1;
+                bb.usterkaPojazdu = usterki;
 
                 // The retained document is sent only alongside at least one defect.
                 if (doc.SelectSingleNode("//zatrzdowod") != null && !string.IsNullOrEmpty(doc.SelectSingleNode("//zatrzdowod").InnerText))
