@@ -63,7 +63,7 @@ namespace cepiklib
             string Wynik = "";
            
             bool Err = false;
-            SkpService Wscepik = new SkpService();
+            SkpService wscepik = new SkpService();
             XmlDocument doc = new XmlDocument();
             try
             {
@@ -257,7 +257,7 @@ namespace cepiklib
             string Wynik = "";
 
             bool Err = false;
-            SkpService Wscepik = new SkpService();
+            SkpService wscepik = new SkpService();
             XmlDocument doc = new XmlDocument();
             try
             {
@@ -360,7 +360,7 @@ namespace cepiklib
             string Wynik = "";
 
             bool Err = false;
-            SkpService Wscepik = new SkpService();
+            SkpService wscepik = new SkpService();
             XmlDocument doc = new XmlDocument();
             try
             {
@@ -685,8 +685,8 @@ namespace cepiklib
             string Wynik = "";
 
             bool Err = false;
-            string schbl = "";
-            string schbl2 = "";
+            string opisBledu = "";
+            string opisBleduZeStosem = "";
             int nrlicz = -1;
             SkpService wscepik = new SkpService();
             XmlDocument doc = new XmlDocument();
@@ -843,8 +843,8 @@ namespace cepiklib
             }
             catch (Exception ex)
             {
-                schbl = ex.Message + " nrlicz=" + nrlicz.ToString();
-                schbl2 = ex.Message + " nrlicz=" + nrlicz.ToString() + " L:"+ ex.StackTrace ;
+                opisBledu = ex.Message + " nrlicz=" + nrlicz.ToString();
+                opisBleduZeStosem = ex.Message + " nrlicz=" + nrlicz.ToString() + " L:"+ ex.StackTrace ;
                 Err = true;
             }
 
@@ -906,8 +906,8 @@ namespace cepiklib
             }
             else
             {
-                Wynik = "ERR: Błąd danych -" + schbl;
-                Logger.Error(schbl2, "ZapisWymianyLicznikaCep");
+                Wynik = "ERR: Błąd danych -" + opisBledu;
+                Logger.Error(opisBleduZeStosem, "ZapisWymianyLicznikaCep");
                 Logger.Info("docBad  : " + doc.InnerXml, "ZapisWymianyLicznikaCep");
                 Logger.Info("docPoj  : " + docPoj.InnerXml, "ZapisWymianyLicznikaCep");
             }
@@ -925,7 +925,7 @@ namespace cepiklib
             XmlDocument docPoj = new XmlDocument();
             XmlDocument docUster = new XmlDocument();
             bool Err = false;
-            string schbl = "";
+            string opisBledu = "";
             bool celZarUjety = false;
             try
             {
@@ -1046,10 +1046,10 @@ namespace cepiklib
             { 
                  stan.wartoscStanuLicznika = int.Parse(doc.SelectSingleNode("//stanlicz").InnerText); stan.wartoscStanuLicznikaSpecified = true;
                  // A reading without a unit does not throw. It sets Err, and the request is not
-                 // sent; schbl carries the reason.
+                 // sent; opisBledu carries the reason.
                  if (doc.SelectSingleNode("//stanlicz_sl") != null)
                  { stan.jednostkaStanuLicznika = doc.SelectSingleNode("//stanlicz_sl").InnerText; }
-                 else { Err = true; schbl = "Brak jednostki miary stanu licznika !"; }
+                 else { Err = true; opisBledu = "Brak jednostki miary stanu licznika !"; }
                  if (doc.SelectSingleNode("//tryb").InnerText == "A") { stan.dataSpisaniaLicznika = DateTime.Parse(doc.SelectSingleNode("//doperacji").InnerText); stan.dataSpisaniaLicznikaSpecified = true; }
                 StanLicznika[] stanArr = { stan };
                 bb.stanLicznika = stanArr;
@@ -1429,8 +1429,8 @@ namespace cepiklib
             }
             else
             {
-                Wynik = "ERR: Błąd danych -" + schbl;
-                Logger.Error(schbl, "ZapiszBadanieCep");
+                Wynik = "ERR: Błąd danych -" + opisBledu;
+                Logger.Error(opisBledu, "ZapiszBadanieCep");
                 Logger.Info("docBad  : " + doc.InnerXml, "ZapiszBadanieCep");
                 Logger.Info("docPoj  : " + docPoj.InnerXml, "ZapiszBadanieCep");
                 Logger.Info("docUster : " + docUster.InnerXml, "ZapiszBadanieCep");
@@ -1536,11 +1536,11 @@ namespace cepiklib
                 { dtp.rodzajPaliwaAlternatywnego = doc.SelectSingleNode("//paliwoc2").InnerText; }
                 // An empty or unparseable first foreign registration date leaves the
                 // imported-vehicle block out entirely.
-                string d2 = doc.SelectSingleNode("//d1rejz").InnerText;
+                string d1rejz = doc.SelectSingleNode("//d1rejz").InnerText;
                 DateTime d1 = DateTime.MinValue;
-                if (d2 != String.Empty)
+                if (d1rejz != String.Empty)
                 { 
-                     try { d1 = System.DateTime.Parse(d2); }
+                     try { d1 = System.DateTime.Parse(d1rejz); }
                      catch { d1 = DateTime.MinValue; }
                 }
                 if (d1 != DateTime.MinValue)
