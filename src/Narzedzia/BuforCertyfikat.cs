@@ -22,13 +22,13 @@ namespace Narzedzia {
         store.Close();
 
         if (!string.IsNullOrEmpty(cepiklib.Properties.Settings.Default.serverCert)) {
-          X509Store store2 = new X509Store(StoreName.Root, StoreLocation.LocalMachine);
-          store2.Open(OpenFlags.OpenExistingOnly);
-          X509Certificate2Collection signingCert2 = store2.Certificates.Find(X509FindType.FindBySerialNumber, cepiklib.Properties.Settings.Default.serverCert, false);
-          if (signingCert2.Count > 0) {
-            serverCert = signingCert2[0];
+          X509Store rootStore = new X509Store(StoreName.Root, StoreLocation.LocalMachine);
+          rootStore.Open(OpenFlags.OpenExistingOnly);
+          X509Certificate2Collection serverCerts = rootStore.Certificates.Find(X509FindType.FindBySerialNumber, cepiklib.Properties.Settings.Default.serverCert, false);
+          if (serverCerts.Count > 0) {
+            serverCert = serverCerts[0];
           }
-          store2.Close();
+          rootStore.Close();
         }
       } else {
         clientCert = new X509Certificate2(cepiklib.Properties.Settings.Default.fileCert, "PFX_PASSWORD_PLACEHOLDER", X509KeyStorageFlags.DefaultKeySet);
