@@ -27,8 +27,7 @@ namespace cepiklib
 
             Narzedzia.BuforCertyfikat cert = new Narzedzia.BuforCertyfikat();
 
-            string sX = envelope.Body.InnerXml;
-            Microsoft.Web.Services3.Security.Tokens.X509SecurityToken x509Token = (new Microsoft.Web.Services3.Security.Tokens.X509SecurityToken((System.Security.Cryptography.X509Certificates.X509Certificate2)cert.CertyfikatClient));
+            Microsoft.Web.Services3.Security.Tokens.X509SecurityToken x509Token = new Microsoft.Web.Services3.Security.Tokens.X509SecurityToken(cert.CertyfikatClient);
             security.Tokens.Add(x509Token);
 
             Microsoft.Web.Services3.Security.MessageSignature Ms = new MessageSignature(x509Token);
@@ -58,8 +57,6 @@ namespace cepiklib
 
         public override SoapFilterResult ProcessMessage(SoapEnvelope envelope)
         {
-            string lala = envelope.Body.ToString();
-
             if (envelope.Header != null)
                 envelope.Header.RemoveAll();
 
@@ -67,11 +64,11 @@ namespace cepiklib
             {
                 try
                 {
-                    System.Xml.XmlDocument wElko = new System.Xml.XmlDocument();
-                    wElko.LoadXml(envelope.InnerXml);
-                    envelope.Fault = new System.Web.Services.Protocols.SoapException(wElko.SelectSingleNode("//komunikaty/komunikat").InnerText.ToString(), new System.Xml.XmlQualifiedName(envelope.Fault.Message.ToString(), "http://exceptions.api.cepik.coi.gov.pl"));
+                    System.Xml.XmlDocument dokErr = new System.Xml.XmlDocument();
+                    dokErr.LoadXml(envelope.InnerXml);
+                    envelope.Fault = new System.Web.Services.Protocols.SoapException(dokErr.SelectSingleNode("//komunikaty/komunikat").InnerText, new System.Xml.XmlQualifiedName(envelope.Fault.Message, "http://exceptions.api.cepik.coi.gov.pl"));
                 }
-                catch (Exception e) { }
+                catch (Exception) { }
 
             }
             return SoapFilterResult.Continue;
@@ -79,7 +76,6 @@ namespace cepiklib
 
         public override void ValidateMessageSecurity(SoapEnvelope envelope, Security security)
         {
-            string lala = envelope.Body.ToString();
         }
     }
     
