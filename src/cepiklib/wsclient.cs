@@ -1081,11 +1081,11 @@ namespace cepiklib
                     //H- Pojazdy sprowadzone z UE
                     if (doc.SelectSingleNode("//rdzbad2").InnerText == "H") { ilRodzajow++; } //2.1
                     //9- Pojazdy sprowadzone z krajów trzecich
-                    if ((doc.SelectSingleNode("//rdzbad2").InnerText == "9")) {ilRodzajow++; } //14
+                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "9") {ilRodzajow++; } //14
                     //8- Pojazdy wyeksploatowane na podst. §3 ust.2
-                    if ((doc.SelectSingleNode("//rdzbad2").InnerText == "8")) { ilRodzajow++; } //10
+                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "8") { ilRodzajow++; } //10
                     //7- Pojazdy wyeksploatowane na podst. ust. 1 pkt.7
-                    if ((doc.SelectSingleNode("//rdzbad2").InnerText == "7")) { ilRodzajow++; } //15
+                    if (doc.SelectSingleNode("//rdzbad2").InnerText == "7") { ilRodzajow++; } //15
                     //6- pojazdy wyeksploatowane na podst. §3 ust.3
                     if (doc.SelectSingleNode("//rdzbad2").InnerText == "6") { ilRodzajow++; }//12
                     //5-pojazdy konwertowane
@@ -1094,13 +1094,13 @@ namespace cepiklib
                         if (!String.IsNullOrEmpty(doc.SelectSingleNode("//prdzbad").InnerText))
                         {
                             //1-pojazdy niesprawne przyjęte
-                            if (("13579BDF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { ilRodzajow++; }//1.1
+                            if ("13579BDF".Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { ilRodzajow++; }//1.1
                             //2 - pojazdy uszkodzone
-                            if (("2367ABEF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { ilRodzajow++; }//1.2
+                            if ("2367ABEF".Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { ilRodzajow++; }//1.2
                             //4 - po wypadku
-                            if (("4567CDEF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { ilRodzajow++; }//1.3
+                            if ("4567CDEF".Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { ilRodzajow++; }//1.3
                             //8 - pzu
-                            if (("89ABCDEF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { ilRodzajow++; }//1.4
+                            if ("89ABCDEF".Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { ilRodzajow++; }//1.4
                         }
                         else
                         {//brak - zaginione dokumenty
@@ -1192,11 +1192,11 @@ namespace cepiklib
                         //H- Pojazdy sprowadzone z UE
                         if (doc.SelectSingleNode("//rdzbad2").InnerText == "H") { rodzajeBadania[ilRodzajow] = "DICT124_2.1."; ilRodzajow++; }
                         //9- Pojazdy sprowadzone z krajów trzecich
-                        if ((doc.SelectSingleNode("//rdzbad2").InnerText == "9")) { rodzajeBadania[ilRodzajow] = "DICT124_14"; ilRodzajow++; }
+                        if (doc.SelectSingleNode("//rdzbad2").InnerText == "9") { rodzajeBadania[ilRodzajow] = "DICT124_14"; ilRodzajow++; }
                         //8- Pojazdy wyeksploatowane na podst. §3 ust.2
-                        if ((doc.SelectSingleNode("//rdzbad2").InnerText == "8")) { rodzajeBadania[ilRodzajow] = "DICT124_10"; ilRodzajow++; }
+                        if (doc.SelectSingleNode("//rdzbad2").InnerText == "8") { rodzajeBadania[ilRodzajow] = "DICT124_10"; ilRodzajow++; }
                         //7- Pojazdy wyeksploatowane na podst. ust. 1 pkt.7
-                        if ((doc.SelectSingleNode("//rdzbad2").InnerText == "7")) { rodzajeBadania[ilRodzajow] = "DICT124_15"; ilRodzajow++; }
+                        if (doc.SelectSingleNode("//rdzbad2").InnerText == "7") { rodzajeBadania[ilRodzajow] = "DICT124_15"; ilRodzajow++; }
                         //6- pojazdy wyeksploatowane na podst. §3 ust.3
                         if (doc.SelectSingleNode("//rdzbad2").InnerText == "6") { rodzajeBadania[ilRodzajow] = "DICT124_12"; ilRodzajow++; }
                         //5-pojazdy konwertowane
@@ -1205,13 +1205,13 @@ namespace cepiklib
                             if (!String.IsNullOrEmpty(doc.SelectSingleNode("//prdzbad").InnerText))
                             {
                                 //1-pojazdy niesprawne przyjęte
-                                if (("13579BDF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { rodzajeBadania[ilRodzajow] = "DICT124_1.1"; ilRodzajow++; }
+                                if ("13579BDF".Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { rodzajeBadania[ilRodzajow] = "DICT124_1.1"; ilRodzajow++; }
                                 //2 - pojazdy uszkodzone
-                                if (("2367ABEF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { rodzajeBadania[ilRodzajow] = "DICT124_1.2"; ilRodzajow++; }
+                                if ("2367ABEF".Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { rodzajeBadania[ilRodzajow] = "DICT124_1.2"; ilRodzajow++; }
                                 //4 - po wypadku
-                                if (("4567CDEF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { rodzajeBadania[ilRodzajow] = "DICT124_1.3"; ilRodzajow++; }
+                                if ("4567CDEF".Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { rodzajeBadania[ilRodzajow] = "DICT124_1.3"; ilRodzajow++; }
                                 //8 - pzu
-                                if (("89ABCDEF").Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { rodzajeBadania[ilRodzajow] = "DICT124_1.4"; ilRodzajow++; }
+                                if ("89ABCDEF".Contains(doc.SelectSingleNode("//prdzbad").InnerText)) { rodzajeBadania[ilRodzajow] = "DICT124_1.4"; ilRodzajow++; }
                             }
                             else
                             {//brak - zaginione dokumenty
