@@ -594,8 +594,7 @@ namespace cepiklib
             {
                 // The element names match the odometer-cancellation input, so both methods accept
                 // the same input layout.
-                zapAnulBad.identyfikatorSystemowyInformacjiSKP = Convert.ToInt64(doc.SelectSingleNode("//aktualnyIdentyfikatorBT/identyfikatorCEPIKBadaniaTechnicznego").InnerText)
-                ;
+                zapAnulBad.identyfikatorSystemowyInformacjiSKP = Convert.ToInt64(doc.SelectSingleNode("//aktualnyIdentyfikatorBT/identyfikatorCEPIKBadaniaTechnicznego").InnerText);
                 zapAnulBad.czynnoscBiznesowa = doc.SelectSingleNode("//czynnoscBiznesowa").InnerText;
                 Diagnosta diag = new Diagnosta();
                 diag.imie = doc.SelectSingleNode("//daneDiagnosty/imie").InnerText;
@@ -1468,7 +1467,8 @@ namespace cepiklib
                 else { throw new System.Exception("Brak informacji o marce pojazdu w jego danych"); }
                 if (!string.IsNullOrEmpty(doc.SelectSingleNode("//kodmo_cep").InnerText))
                 {dop.model = doc.SelectSingleNode("//kodmo_cep").InnerText; }
-                else { throw new System.Exception("Brak informacji o modelu pojazdu w jego danych"); } dop.rodzaj = doc.SelectSingleNode("//kodr_cep").InnerText;
+                else { throw new System.Exception("Brak informacji o modelu pojazdu w jego danych"); }
+                dop.rodzaj = doc.SelectSingleNode("//kodr_cep").InnerText;
                 dop.numerPodwoziaNadwoziaRamy = doc.SelectSingleNode("//nrnadw").InnerText;
                 if (!string.IsNullOrEmpty(doc.SelectSingleNode("//rokp").InnerText))
                 { dop.rokProdukcji = doc.SelectSingleNode("//rokp").InnerText; }
